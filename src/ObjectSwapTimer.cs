@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class ObjectSwapTimer : MonoBehaviour {
+	public GameObject o1, o2;
+	float timer;
 	public ObjectSwapTimer () {
 		timer = 2.0f;
 

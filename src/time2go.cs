@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Time2Go : MonoBehaviour {
+	public GameObject o1, o2;
+	float timer, reset;
 	public Time2Go () {
 		timer = 2.0f;
 		reset = 1.0f;
