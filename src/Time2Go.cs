@@ -21,6 +21,6 @@ public partial class Time2Go : MonoBehaviour {
 	}
 	public void OffAxe ()
 	{
-		timer = 1;
+		timer = reset;
 	}
 }
